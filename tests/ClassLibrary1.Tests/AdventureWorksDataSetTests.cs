@@ -57,10 +57,9 @@ namespace ClassLibrary1.Tests {
 
         [Fact]
         public void AddsProductsThroughBothTypedMethods() {
-            AdventureWorksDataSet ds = new AdventureWorksDataSet();
-            Row bike = AddBike(ds.AdventureWorksDataSetTable, "Red");
-            Row race = NewRace(ds.AdventureWorksDataSetTable);
-            ds.AdventureWorksDataSetTable.AddAdventureWorksDataSetTableRow(race);
+            AdventureWorksDataSet ds = TwoProducts();
+            Row bike = ds.AdventureWorksDataSetTable[0];
+            Row race = ds.AdventureWorksDataSetTable[1];
 
             Assert.Equal("BK-R93R-62", bike.ProductNumber);
             Assert.Equal(14.68m, bike.Weight);
