@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Diagnostics;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
 
 namespace ClassLibrary1 {
